@@ -1,0 +1,7 @@
+namespace FirstBritishWords
+{
+	public interface ICloseApplication
+	{
+		void closeApplication();
+	}
+}

@@ -1,0 +1,8 @@
+namespace FirstBritishWords
+{
+	public interface IMessage
+	{
+		void LongAlert(string message);
+        void ShortAlert(string message);
+	}
+}

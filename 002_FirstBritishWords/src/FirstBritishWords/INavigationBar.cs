@@ -1,0 +1,10 @@
+namespace FirstBritishWords
+{
+	public interface INavigationBar
+	{
+		/// <summary>
+		/// retrieves the height of the nav bar
+		/// </summary>
+		int GetHeight();
+	}
+}

@@ -1,0 +1,7 @@
+namespace FirstBritishWords
+{
+    public interface IAdInterstitial
+    {
+        void ShowAd();
+    }
+}
