@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Gms.Ads;
 
+[assembly: Xamarin.Forms.Dependency(typeof(FirstBritishWords.Lite.Android.AdMobInterstitial))]
 namespace FirstBritishWords.Lite.Android
 {
 	public class AdMobInterstitial : IAdInterstitial

@@ -118,7 +118,7 @@ namespace FirstBritishWords
                 var gestureRecognizer = item.GestureRecognizers[0] as TapGestureRecognizer;
                 var param = gestureRecognizer.CommandParameter as string;
                 var categoryWords = Words.Where(r => r.Category.ToString() == param);
-                var carouselPage = new CardsViewPage(categoryWords, param, showText:ViewModel.ShowText, region:ViewModel.Region, defaultVoice:ViewModel.DefaultVoiceOn ? DefaultVoice:OtherVoice);
+                var carouselPage = new CardsViewPage(categoryWords, param, showText:ViewModel.ShowText, region:ViewModel.Region, currentVoice:ViewModel.DefaultVoiceOn ? DefaultVoice:OtherVoice);
                 System.Console.WriteLine("Total Memory: {0} at MenuPage.NavigationButton_Clicked", Util.ConvertBytesToMegabytes(GC.GetTotalMemory(false)));
                 await Navigation.PushAsync(carouselPage);
             }
@@ -133,7 +133,7 @@ namespace FirstBritishWords
                 var param = gestureRecognizer.CommandParameter as string;
                 var parentCategory = Categories.First(r => r.Value.ToString() == param);
                 var categoryWords = Words.Where(r => r.Category == parentCategory.Value);
-                var submenuPage = new SubmenuPage(categoryWords, param, parentCategory.Key, region:ViewModel.Region, showText: ViewModel.ShowText, showPhotoSwap:ViewModel.ShowPhotoSwap, showBlackAndWhite:ViewModel.MonochromeOn, defaultVoice: ViewModel.DefaultVoiceOn ? DefaultVoice : OtherVoice);
+                var submenuPage = new SubmenuPage(categoryWords, param, parentCategory.Key, region:ViewModel.Region, showText: ViewModel.ShowText, showPhotoSwap:ViewModel.ShowPhotoSwap, monochromeOn:ViewModel.MonochromeOn, voice: ViewModel.DefaultVoiceOn ? DefaultVoice : OtherVoice);
                 await Navigation.PushAsync(submenuPage);
                 System.Console.WriteLine("Total Memory: {0} at MenuPage.NavigationButton_Clicked", Util.ConvertBytesToMegabytes(GC.GetTotalMemory(false)));
             }
