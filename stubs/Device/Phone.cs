@@ -43,7 +43,22 @@ namespace Device
 		{
 			var words = Echo(command).Trim().Split(' ', 2);
 			var argument = words.Length > 1 ? words[1].Trim() : null;
-			switch (words[0])
+			try
+			{
+				if (!Run(words[0], argument))
+					return false;
+			}
+			catch (Exception e) when (e is ArgumentException || e is FormatException || e is InvalidCastException)
+			{
+				DeviceHost.Report("[device] " + e.Message);
+			}
+			Navigation.ForceLayout();
+			return true;
+		}
+
+		bool Run(string command, string argument)
+		{
+			switch (command)
 			{
 				case "show":
 					Show();
@@ -54,7 +69,7 @@ namespace Device
 				case "up":
 				case "down":
 					var stepper = (Stepper)Find(argument);
-					stepper.Value += words[0] == "up" ? stepper.Increment : -stepper.Increment;
+					stepper.Value += command == "up" ? stepper.Increment : -stepper.Increment;
 					break;
 				case "back":
 					var depth = Navigation.Navigation.NavigationStack.Count;
@@ -77,10 +92,8 @@ namespace Device
 				case "":
 					break;
 				default:
-					DeviceHost.Report("[device] no such command: " + command);
-					break;
+					throw new ArgumentException("no such command: " + command);
 			}
-			Navigation.ForceLayout();
 			return true;
 		}
 
@@ -88,7 +101,7 @@ namespace Device
 		public View Find(string view)
 		{
 			if (int.TryParse(view, out var number))
-				return shown[number - 1];
+				return number >= 1 && number <= shown.Count ? shown[number - 1] : throw new ArgumentException("no view " + view + " in the last show");
 			return Visible(CurrentPage).FirstOrDefault(v => v.StyleId == view) ?? throw new ArgumentException("no view " + view + " is shown");
 		}
 
