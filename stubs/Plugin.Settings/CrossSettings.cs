@@ -39,7 +39,7 @@ namespace Plugin.Settings
 
 		public FileSettings()
 		{
-			var root = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+			var root = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
 			if (string.IsNullOrEmpty(root))
 				root = Path.GetTempPath();
 			path = Path.Combine(root, Assembly.GetEntryAssembly()?.GetName().Name ?? "Stubs", "settings.json");

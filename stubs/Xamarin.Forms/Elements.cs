@@ -98,11 +98,18 @@ namespace Xamarin.Forms
 			set => SetValue(BackgroundColorProperty, value);
 		}
 
-		public double Opacity { get; set; } = 1;
-		public double Scale { get; set; } = 1;
-		public double Rotation { get; set; }
-		public double RotationX { get; set; }
-		public double RotationY { get; set; }
+		// bindable, as in Xamarin.Forms: an animation's change raises PropertyChanged
+		public static readonly BindableProperty OpacityProperty = BindableProperty.Create(nameof(Opacity), typeof(double), typeof(VisualElement), 1d);
+		public static readonly BindableProperty ScaleProperty = BindableProperty.Create(nameof(Scale), typeof(double), typeof(VisualElement), 1d);
+		public static readonly BindableProperty RotationProperty = BindableProperty.Create(nameof(Rotation), typeof(double), typeof(VisualElement), 0d);
+		public static readonly BindableProperty RotationXProperty = BindableProperty.Create(nameof(RotationX), typeof(double), typeof(VisualElement), 0d);
+		public static readonly BindableProperty RotationYProperty = BindableProperty.Create(nameof(RotationY), typeof(double), typeof(VisualElement), 0d);
+
+		public double Opacity { get => (double)GetValue(OpacityProperty); set => SetValue(OpacityProperty, value); }
+		public double Scale { get => (double)GetValue(ScaleProperty); set => SetValue(ScaleProperty, value); }
+		public double Rotation { get => (double)GetValue(RotationProperty); set => SetValue(RotationProperty, value); }
+		public double RotationX { get => (double)GetValue(RotationXProperty); set => SetValue(RotationXProperty, value); }
+		public double RotationY { get => (double)GetValue(RotationYProperty); set => SetValue(RotationYProperty, value); }
 
 		public ResourceDictionary Resources
 		{

@@ -132,33 +132,31 @@ namespace Xamarin.Forms.Platform.Android
 {
 	public class FormsAppCompatActivity : global::Android.App.Activity
 	{
-		Application application;
-
 		public static int TabLayoutResource { get; set; }
 		public static int ToolbarResource { get; set; }
 
-		/// <summary>Shows the app's MainPage on the device (laid out with the screen, then Appearing) and starts the app.</summary>
+		/// <summary>Shows the app's MainPage on the device (laid out with the screen, then Appearing) and starts the app; lays out again what Appearing changed.</summary>
 		protected void LoadApplication(Application application)
 		{
-			this.application = application;
 			Application.Current = application;
 			DeviceHost.ScreenChanged += LayOut;
 			LayOut();
 			application.MainPage?.SendAppearing();
 			application.SendStart();
+			LayOut();
 		}
 
 		public override void OnBackPressed()
 		{
-			if (application?.MainPage?.SendBackButtonPressed() != true)
+			if (Application.Current?.MainPage?.SendBackButtonPressed() != true)
 				base.OnBackPressed();
 		}
 
-		void LayOut()
+		static void LayOut()
 		{
 			var (width, height) = LayoutPass.Screen;
-			if (application.MainPage != null)
-				LayoutPass.Run(application.MainPage, width, height);
+			if (Application.Current?.MainPage != null)
+				LayoutPass.Run(Application.Current.MainPage, width, height);
 		}
 	}
 }
