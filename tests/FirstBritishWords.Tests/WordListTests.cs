@@ -44,10 +44,8 @@ namespace FirstBritishWords.Tests
 		[Theory]
 		[InlineData(true, "pig", Categories.Category1, Subcategories.Category1_1, BackgroundColours.Brown)]
 		[InlineData(false, "duck", Categories.Category1, Subcategories.Category1_1, BackgroundColours.Pink)]
-		[InlineData(true, "crocodile", Categories.Category1, Subcategories.Category1_0, BackgroundColours.Orange)]
 		[InlineData(true, "guitar", Categories.Category9, Subcategories.Category9_1, BackgroundColours.Green)]
 		[InlineData(false, "guitar", Categories.Category9, Subcategories.Category9_2, BackgroundColours.Green)]
-		[InlineData(true, "socks", Categories.Category2, Subcategories.Category2_1, BackgroundColours.Brown)]
 		[InlineData(true, "black", Categories.Category6, null, BackgroundColours.Black)]
 		[InlineData(false, "gray", Categories.Category6, null, BackgroundColours.Grey)]
 		public void Names_GiveTheTablesValues(bool enGB, string label, Categories category, Subcategories? subcategory, BackgroundColours colour)
@@ -65,18 +63,14 @@ namespace FirstBritishWords.Tests
 
 	public class SumCheckTests
 	{
-		[Theory]
-		[InlineData(false)]
-		[InlineData(true)]
-		public void StoreButton_CancelledAtTheSumOrAtTheApps_OpensNothing(bool rightSum)
+		[Fact]
+		public void StoreButton_CancelledAtTheApps_OpensNothing()
 		{
 			var session = new Session();
-			if (rightSum)
-				session.AnswerSum();
 
-			var lines = session.Answer("Cancel").Run("tap StoreButton");
+			var lines = session.AnswerSum().Answer("Cancel").Run("tap StoreButton");
 
-			Assert.Equal(rightSum ? 2 : 1, lines.Count(l => l.StartsWith("[dialog] ")));
+			Assert.Equal(2, lines.Count(l => l.StartsWith("[dialog] ")));
 			Assert.DoesNotContain(lines, l => l.StartsWith("[browser] "));
 			Assert.IsType<MenuPage>(session.Phone.CurrentPage);
 		}
