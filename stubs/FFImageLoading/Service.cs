@@ -1,6 +1,5 @@
 // Stand-in for FFImageLoading's ImageService, Configuration, logger interface, CacheType, InterpolationMode and the Forms renderer's
-// set-up calls: no image is loaded here; invalidating the memory cache drops it and tells the configured logger.
-using System.Collections.Concurrent;
+// set-up calls: no image is loaded here, so no cache holds any; invalidating the memory cache tells the configured logger.
 using System.Threading.Tasks;
 using FFImageLoading.Cache;
 using FFImageLoading.Config;
@@ -63,8 +62,6 @@ namespace FFImageLoading
 
 		Configuration config = new Configuration();
 
-		internal ConcurrentDictionary<string, object> MemoryCache { get; } = new ConcurrentDictionary<string, object>();
-
 		public void Initialize(Configuration configuration)
 		{
 			config = configuration ?? new Configuration();
@@ -74,7 +71,6 @@ namespace FFImageLoading
 		{
 			if (cacheType == CacheType.All || cacheType == CacheType.Memory)
 			{
-				MemoryCache.Clear();
 				if (config.VerboseMemoryCacheLogging)
 					config.Logger?.Debug("Memory cache invalidated");
 			}

@@ -32,89 +32,41 @@ namespace Plugin.Settings
 
 	sealed class FileSettings : ISettings
 	{
-		readonly object gate = new object();
 		readonly string path;
-		Dictionary<string, object> values = new Dictionary<string, object>();
-		(bool, DateTime, long) loaded = (false, default, -1);
+		readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
 		public FileSettings()
 		{
 			var root = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
-			if (string.IsNullOrEmpty(root))
-				root = Path.GetTempPath();
 			path = Path.Combine(root, Assembly.GetEntryAssembly()?.GetName().Name ?? "Stubs", "settings.json");
-			Load();
-		}
-
-		(bool, DateTime, long) Stamp()
-		{
-			var file = new FileInfo(path);
-			return file.Exists ? (true, file.LastWriteTimeUtc, file.Length) : (false, default, -1);
-		}
-
-		void Load()
-		{
-			var stamp = Stamp();
-			if (stamp == loaded)
+			if (!File.Exists(path))
 				return;
-			var read = new Dictionary<string, object>();
-			try
-			{
-				if (stamp.Item1)
-					foreach (var pair in JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(path)) ?? new Dictionary<string, JsonElement>())
-						read[pair.Key] = pair.Value.ValueKind switch
-						{
-							JsonValueKind.True => true,
-							JsonValueKind.False => false,
-							JsonValueKind.Number when pair.Value.TryGetInt32(out var number) => number,
-							JsonValueKind.String => pair.Value.GetString(),
-							_ => null
-						};
-			}
-			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is JsonException)
-			{
-			}
-			values = read;
-			loaded = stamp;
+			foreach (var pair in JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(path)))
+				values[pair.Key] = pair.Value.ValueKind switch
+				{
+					JsonValueKind.True => true,
+					JsonValueKind.False => false,
+					JsonValueKind.Number => pair.Value.GetInt32(),
+					_ => pair.Value.GetString()
+				};
 		}
 
-		bool Save()
-		{
-			try
-			{
-				Directory.CreateDirectory(Path.GetDirectoryName(path));
-				var temp = path + "." + Environment.ProcessId + ".tmp";
-				File.WriteAllText(temp, JsonSerializer.Serialize(values));
-				File.Move(temp, path, true);
-				loaded = Stamp();
-				return true;
-			}
-			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
-			{
-				return false;
-			}
-		}
-
-		T Get<T>(string key, T defaultValue)
-		{
-			lock (gate)
-			{
-				Load();
-				return values.TryGetValue(key, out var value) && value is T typed ? typed : defaultValue;
-			}
-		}
+		T Get<T>(string key, T defaultValue) => values.TryGetValue(key, out var value) && value is T typed ? typed : defaultValue;
 
 		bool Set(string key, object value)
 		{
-			lock (gate)
-			{
-				Load();
-				if (value == null)
-					values.Remove(key);
-				else
-					values[key] = value;
-				return Save();
-			}
+			if (value == null)
+				values.Remove(key);
+			else
+				values[key] = value;
+			Save();
+			return true;
+		}
+
+		void Save()
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			File.WriteAllText(path, JsonSerializer.Serialize(values));
 		}
 
 		public bool GetValueOrDefault(string key, bool defaultValue) => Get(key, defaultValue);
@@ -126,11 +78,8 @@ namespace Plugin.Settings
 
 		public void Clear()
 		{
-			lock (gate)
-			{
-				values.Clear();
-				Save();
-			}
+			values.Clear();
+			Save();
 		}
 	}
 }

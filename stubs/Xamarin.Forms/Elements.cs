@@ -60,6 +60,18 @@ namespace Xamarin.Forms
 			if (child.Parent == this)
 				child.Parent = null;
 		}
+
+		/// <summary>Puts the view in the slot (a page's or frame's Content) in place of the one there.</summary>
+		internal void ReplaceChild(ref View slot, View view)
+		{
+			if (slot == view)
+				return;
+			if (slot != null)
+				RemoveChild(slot);
+			slot = view;
+			if (view != null)
+				AddChild(view);
+		}
 	}
 
 	public class VisualElement : Element

@@ -170,16 +170,7 @@ namespace Xamarin.Forms
 		public View Content
 		{
 			get => content;
-			set
-			{
-				if (content == value)
-					return;
-				if (content != null)
-					RemoveChild(content);
-				content = value;
-				if (value != null)
-					AddChild(value);
-			}
+			set => ReplaceChild(ref content, value);
 		}
 
 		public override IEnumerable<Element> LogicalChildren => content == null ? Enumerable.Empty<Element>() : new Element[] { content };
