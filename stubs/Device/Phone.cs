@@ -1,5 +1,5 @@
 // Stand-in for the phone: launches the Lite head's MainActivity as Android would (PerformCreate), then passes a user's
-// commands to the app: show, tap, up, down, back, rotate, trim, wait, quit (README.md). The tests drive it the same way.
+// commands to the app: show, tap, swipe, up, down, back, rotate, trim, wait, quit (README.md). The tests drive it the same way.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -66,6 +66,10 @@ namespace Device
 				case "tap":
 					Tap(Find(argument));
 					break;
+				case "swipe":
+					var cards = Visible(CurrentPage).OfType<PanCardView.CardsView>().FirstOrDefault() ?? throw new ArgumentException("no cards are shown");
+					cards.Swipe(argument == "left" ? 1 : argument == "right" ? -1 : throw new ArgumentException("swipe left or swipe right"));
+					break;
 				case "up":
 				case "down":
 					var stepper = (Stepper)Find(argument);
@@ -126,7 +130,10 @@ namespace Device
 			else if (view is Switch toggle)
 				toggle.IsToggled = !toggle.IsToggled;
 			else if (view is Picker picker)
+			{
+				DeviceHost.Report($"[picker] {picker.Title} | " + string.Join(" ", picker.Items.Select(item => $"[{item}]")));
 				picker.SelectedIndex = picker.Items.IndexOf(Echo(readLine()));
+			}
 			else if (tap != null)
 				tap.SendTapped(view);
 		}

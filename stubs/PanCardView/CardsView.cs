@@ -1,5 +1,5 @@
 // Stand-in for PanCardView (CardsView, CarouselView, their processors and renderer): one card shown at a time, built
-// from ItemTemplate for the selected item; no swiping and no animation. The slideshow moves on with Device.StartTimer.
+// from ItemTemplate for the selected item; a swipe moves one card, with no animation. The slideshow moves on with Device.StartTimer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -112,6 +112,14 @@ namespace PanCardView
 			UpdateCurrentView();
 			if (moving)
 				ItemAppearing?.Invoke(this, new ItemAppearingEventArgs(ItemAt(newIndex), newIndex));
+		}
+
+		/// <summary>A user's pan: to the next card (1) or the previous (-1); at either end it stays.</summary>
+		public void Swipe(int step)
+		{
+			var index = SelectedIndex + step;
+			if (index >= 0 && index < Items.Count)
+				SelectedIndex = index;
 		}
 
 		void UpdateCurrentView()

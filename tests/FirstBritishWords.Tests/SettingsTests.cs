@@ -73,7 +73,7 @@ namespace FirstBritishWords.Tests
 			Assert.DoesNotContain(shown, l => l.Contains("ToolbarStack"));
 			Assert.Equal(224, session.View<AbsoluteLayout>("CardLabelContainer").Height);
 			var carousel = session.View<CardsView>("myCarousel");
-			carousel.SelectedIndex = carousel.ItemsSource.Cast<object>().Count() - 1; // a swipe to the end: the device has no swipe
+			session.Run(Enumerable.Repeat("swipe left", carousel.ItemsSource.Cast<object>().Count()).ToArray()); // one more than the end
 			Assert.True(Shows(session.Run("show"), "CardImage", "source=sharp_home_black_48.webp"));
 			session.Run("tap CardImage");
 			Assert.IsType<MenuPage>(session.Phone.CurrentPage);
