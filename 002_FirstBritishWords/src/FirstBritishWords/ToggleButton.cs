@@ -32,7 +32,7 @@ namespace FirstBritishWords
         protected override void OnParentSet()
         {
             base.OnParentSet();
-            VisualStateManager.GoToState(this, "ToggledOff");
+            VisualStateManager.GoToState(this, IsToggled ? "ToggledOn" : "ToggledOff");
         }
     }
 }
