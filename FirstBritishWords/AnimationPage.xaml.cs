@@ -14,7 +14,7 @@ namespace FirstBritishWords
 			InitializeComponent ();
 			ViewModel = new AnimationViewModel ();
 			BindingContext = ViewModel;
-			SizeChanged += CardsViewSizeChanged;
+			SizeChanged += PageSizeChanged;
 		}
 		protected override void OnAppearing()
 		{
@@ -41,7 +41,7 @@ namespace FirstBritishWords
 			AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(1, 0.5, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 
 		}
-		void CardsViewSizeChanged(object sender, System.EventArgs e)
+		void PageSizeChanged(object sender, System.EventArgs e)
 		{
 			SetupLayout();
 		}

@@ -36,7 +36,7 @@ namespace FirstBritishWords
                              DefaultSound = r.DefaultSound,
                              SoundLabel = r.SoundLabel,
                              Subcategory = r.Subcategory,
-                         })); ;
+                         }));
 
             if (!ShowToolbars) Cards.Add(new Card { DefaultSound = string.Empty, DefaultImage = "sharp_home_black_48.webp", IsLast = true });
         }
@@ -48,7 +48,6 @@ namespace FirstBritishWords
             if (!Settings.ShowPhotosOn)
             {
                 webpImageLocation = "cartoon_";
-                fileExtension = ".webp";
             }
 
             Cards = new ObservableCollection<Card>

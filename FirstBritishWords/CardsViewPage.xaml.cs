@@ -187,8 +187,8 @@ namespace FirstBritishWords
 
         private void SetupLayout()
         {
-            var orientation = DeviceDisplay.MainDisplayInfo;
-            var isPortrait = orientation.Height > orientation.Width;
+            var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
+            var isPortrait = mainDisplayInfo.Height > mainDisplayInfo.Width;
 
             // in portrait, stack layout should stack toolbarstack vertically
             // in landscape, stack layout should stack toolbarstack horizontally
@@ -367,8 +367,8 @@ namespace FirstBritishWords
                 var item = (FFImageLoading.Forms.CachedImage)sender;
                 if (item != null)
                 {
-                    var rando = new Random();
-                    var randomAnimationIndex = rando.Next(5);
+                    var random = new Random();
+                    var randomAnimationIndex = random.Next(5);
                     switch (randomAnimationIndex)
                     {
                         case 0:
@@ -426,10 +426,10 @@ namespace FirstBritishWords
                     // play a random silly sound if not null
                     if (ViewModel.SillySoundsOn)
                     {
-                        var rando = new Random();
-                        var randonSillySoundIndex = rando.Next(5);
+                        var random = new Random();
+                        var randomSillySoundIndex = random.Next(5);
                         string sillySound;
-                        switch (randonSillySoundIndex)
+                        switch (randomSillySoundIndex)
                         {
                             case 0:
                                 sillySound = "cartoon_blink";
@@ -570,9 +570,7 @@ namespace FirstBritishWords
         private Stream GetStreamFromFile(string assemblyName, string filename)
         {
             var assembly = System.Reflection.Assembly.Load(assemblyName);
-            var Stream = assembly.GetManifestResourceStream(filename);
-
-            return Stream;
+            return assembly.GetManifestResourceStream(filename);
         }
 
         private void SetMuteState()
@@ -586,8 +584,8 @@ namespace FirstBritishWords
 
             var cardLabel = cardLabelContainer.FindByName<Label>("CardLabel");
 
-            var orientation = DeviceDisplay.MainDisplayInfo;
-            var isPortrait = orientation.Height > orientation.Width;
+            var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
+            var isPortrait = mainDisplayInfo.Height > mainDisplayInfo.Width;
             cardLabel.FontSize =
                 LabelFontResizer.ResizeLabelFont(
                         cardLabelContainer,

@@ -22,7 +22,7 @@ namespace FirstBritishWords
             };
             BindingContext = ViewModel;
 
-            SizeChanged += CardsViewSizeChanged;
+            SizeChanged += PageSizeChanged;
 
             foreach (var itm in ViewModel.AvailableColours.Keys)
             {
@@ -50,7 +50,7 @@ namespace FirstBritishWords
                 new Rectangle(1, 0.5, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
         }
 
-        private void CardsViewSizeChanged(object sender, EventArgs e)
+        private void PageSizeChanged(object sender, EventArgs e)
         {
             SetupLayout();
         }
@@ -58,9 +58,9 @@ namespace FirstBritishWords
         private void SetupLayout()
         {
             var mainDisplayInfo = DeviceDisplay.MainDisplayInfo;
-            var isLandscape = mainDisplayInfo.Height > mainDisplayInfo.Width;
+            var isPortrait = mainDisplayInfo.Height > mainDisplayInfo.Width;
 
-            if (!isLandscape)
+            if (!isPortrait)
             {
                 if (OuterStack.Orientation == StackOrientation.Vertical)
                 {

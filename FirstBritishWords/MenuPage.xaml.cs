@@ -215,7 +215,7 @@ namespace FirstBritishWords
                 var toast = DependencyService.Get<IMessage>();
                 if (toast != null)
                 {
-                    var toggleWord = $"Show {"Photos"}" ;
+                    var toggleWord = "Show Photos";
                     if (ViewModel.ShowPhotosOn)
                         toast?.ShortAlert($"{toggleWord} On");
                     else

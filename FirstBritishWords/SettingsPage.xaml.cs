@@ -16,7 +16,7 @@ namespace FirstBritishWords
 			InitializeComponent();
 			ViewModel = new SettingsViewModel { ShowText = showText, Region = region, ColoursLabel = region == RegionEnum.UK ? "Colours" : "Colors"};
 			BindingContext = ViewModel;
-			SizeChanged += CardsViewSizeChanged;
+			SizeChanged += PageSizeChanged;
 		}
 
 		void SetBottomToolBarStackDefaults()
@@ -36,7 +36,7 @@ namespace FirstBritishWords
 			AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(1, 0.5, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 		}
 
-		void CardsViewSizeChanged(object sender, EventArgs e)
+		void PageSizeChanged(object sender, EventArgs e)
 		{
 			SetupLayout();
 		}

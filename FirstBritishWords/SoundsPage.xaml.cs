@@ -16,7 +16,7 @@ namespace FirstBritishWords
 
 			ViewModel = new SoundsViewModel();
 			this.BindingContext = ViewModel;
-			SizeChanged += CardsViewSizeChanged;
+			SizeChanged += PageSizeChanged;
 		}
 
 		private void SetBottomToolBarStackDefaults()
@@ -37,7 +37,7 @@ namespace FirstBritishWords
 			AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(1.0, 0.5, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 		}
 
-		private void CardsViewSizeChanged(object sender, EventArgs e)
+		private void PageSizeChanged(object sender, EventArgs e)
 		{
 			SetupLayout();
 		}

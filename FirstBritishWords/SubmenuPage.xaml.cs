@@ -54,7 +54,7 @@ namespace FirstBritishWords
             };
             this.BindingContext = ViewModel;
 
-            this.SizeChanged += CardsViewSizeChanged;
+            this.SizeChanged += PageSizeChanged;
 
             SetupGestureRecognizers(Subcategory1Image, ViewModel.Subcategory1.Label);
 
@@ -124,35 +124,35 @@ namespace FirstBritishWords
         {
             //Portrait orientation
             AbsoluteLayout.SetLayoutFlags(BottomToolbarStack, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(BottomToolbarStack, new Rectangle(0, 0, AbsoluteLayout.AutoSize, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(BottomToolbarStack, new Rectangle(0, 0, AbsoluteLayout.AutoSize, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(QuizButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(QuizButton, new Rectangle(0, 0, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(QuizButton, new Rectangle(0, 0, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(HomeButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(0.5, 0, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(0.5, 0, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(ShowPhotosButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(ShowPhotosButton, new Rectangle(1, 0, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(ShowPhotosButton, new Rectangle(1, 0, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
         }
 
         private void SetBottomToolBarStackLandscape()
         {
             //Flip dimensions
             AbsoluteLayout.SetLayoutFlags(BottomToolbarStack, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(BottomToolbarStack, new Rectangle(1, 0, AbsoluteLayout.AutoSize, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(BottomToolbarStack, new Rectangle(1, 0, AbsoluteLayout.AutoSize, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(QuizButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(QuizButton, new Rectangle(1, 0, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(QuizButton, new Rectangle(1, 0, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(HomeButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(1, 0.5, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(HomeButton, new Rectangle(1, 0.5, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
 
             AbsoluteLayout.SetLayoutFlags(ShowPhotosButton, AbsoluteLayoutFlags.PositionProportional);
-            AbsoluteLayout.SetLayoutBounds(ShowPhotosButton, new Rectangle(1, 1, (double)ViewModel.ToolbarHeight, (double)ViewModel.ToolbarHeight));
+            AbsoluteLayout.SetLayoutBounds(ShowPhotosButton, new Rectangle(1, 1, ViewModel.ToolbarHeight, ViewModel.ToolbarHeight));
         }
 
-        private void CardsViewSizeChanged(object sender, EventArgs e)
+        private void PageSizeChanged(object sender, EventArgs e)
         {
             SetupLayout();
         }

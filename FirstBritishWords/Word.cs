@@ -49,7 +49,6 @@ namespace FirstBritishWords
 				if (!Settings.ShowPhotosOn)
 				{
 					prefix = "cartoon_";
-					extension = ".webp";
 				}
 
 				if (string.IsNullOrEmpty(_image))
