@@ -14,7 +14,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pig",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_pig",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -22,7 +22,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cow",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_cow",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -30,7 +30,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "duck",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_duck",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -38,7 +38,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bear",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_bear",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -46,7 +46,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cat",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_cat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -54,7 +54,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "dog",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_dog",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -62,7 +62,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "frog",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_frog",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -70,7 +70,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "horse",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_horse",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -78,7 +78,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rabbit",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_rabbit",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -86,7 +86,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "mouse",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_mouse",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -94,7 +94,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lion",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_lion",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -102,7 +102,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pigeon",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_pigeon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -110,7 +110,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "squirrel",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_squirrel",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -118,7 +118,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "swan",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_swan",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -126,7 +126,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chicken",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_chicken",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -134,7 +134,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "butterfly",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_butterfly",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -142,7 +142,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cockerel",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_cockerel",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -150,7 +150,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "crocodile",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_crocodile",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -158,7 +158,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "deer",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_deer",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -166,7 +166,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "donkey",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_donkey",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -174,7 +174,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "elephant",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_elephant",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -182,7 +182,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "fox",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_fox",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -190,7 +190,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "giraffe",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_giraffe",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -198,7 +198,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "goose",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_goose",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -206,7 +206,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "hippo",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_hippo",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -214,7 +214,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "leopard",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_leopard",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -222,7 +222,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "parrot",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_parrot",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -230,7 +230,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "penguin",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_penguin",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -238,7 +238,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rhino",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_rhino",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -246,7 +246,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "snail",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_snail",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -254,7 +254,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "snake",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_snake",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -262,7 +262,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tiger",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_tiger",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -270,7 +270,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tortoise",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_tortoise",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -278,7 +278,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "wolf",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_wolf",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -286,7 +286,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "zebra",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_zebra",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -294,7 +294,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "owl",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_owl",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -302,7 +302,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "hedgehog",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_hedgehog",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -310,7 +310,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ladybird",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_ladybird",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -318,7 +318,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rat",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_rat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -326,7 +326,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sheep",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_sheep",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -334,7 +334,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "turtle",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_turtle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -342,7 +342,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "dolphin",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_dolphin",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -350,7 +350,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bee",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_bee",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -358,7 +358,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "camel",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_camel",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -366,7 +366,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "monkey",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_monkey",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -374,7 +374,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "badger",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_badger",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -382,7 +382,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "goat",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_goat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -390,7 +390,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ant",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_ant",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -398,7 +398,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chameleon",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_chameleon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -406,7 +406,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cockatoo",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_cockatoo",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -414,7 +414,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "crab",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_crab",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -422,7 +422,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "goldfish",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_goldfish",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -430,7 +430,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "grasshopper",
                     Subcategory = Subcategories.animalsHousePet,
                     DefaultImage = "prefix_grasshopper",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -438,7 +438,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "iguana",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_iguana",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -446,7 +446,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "kangaroo",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_kangaroo",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -454,7 +454,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "llama",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_llama",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -462,7 +462,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ostrich",
                     Subcategory = Subcategories.animalsSafari,
                     DefaultImage = "prefix_ostrich",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -470,7 +470,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "panda",
                     Subcategory = Subcategories.animalsPredator,
                     DefaultImage = "prefix_panda",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -478,7 +478,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "peacock",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_peacock",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -486,7 +486,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shark",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_shark",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -494,7 +494,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "turkey",
                     Subcategory = Subcategories.animalsMammal,
                     DefaultImage = "prefix_turkey",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -502,7 +502,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "toucan",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_toucan",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -510,7 +510,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "walrus",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_walrus",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -518,7 +518,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bat",
                     Subcategory = Subcategories.animalsBird,
                     DefaultImage = "prefix_bat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -526,7 +526,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "jellyfish",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_jellyfish",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -534,7 +534,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "seal",
                     Subcategory = Subcategories.animalsMarine,
                     DefaultImage = "prefix_seal",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -542,7 +542,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pear",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_pear",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -550,7 +550,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "egg",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_egg",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -558,7 +558,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "apple",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_apple",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -566,7 +566,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "biscuits",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_biscuits",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -574,7 +574,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bread",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_bread",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -582,7 +582,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "crisps",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_crisps",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -590,7 +590,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "water",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_water",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -598,7 +598,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "banana",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_banana",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -606,7 +606,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "broccoli",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_broccoli",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -614,7 +614,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cheese",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_cheese",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -622,7 +622,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chips",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_chips",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -630,7 +630,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chocolate",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_chocolate",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -638,7 +638,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "coffee",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_coffee",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -646,7 +646,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sweetcorn",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_sweetcorn",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -654,7 +654,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cucumber",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_cucumber",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -662,7 +662,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "grapes",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_grapes",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -670,7 +670,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "honey",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_honey",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -678,7 +678,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lemon",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_lemon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -686,7 +686,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lettuce",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_lettuce",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -694,7 +694,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "milk",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_milk",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -702,7 +702,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "orange",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_orange",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -710,7 +710,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "peach",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_peach",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -718,7 +718,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "plum",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_plum",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -726,7 +726,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "potato",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_potato",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -734,7 +734,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "raspberry",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_raspberry",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -742,7 +742,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "spinach",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_spinach",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -750,7 +750,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "strawberry",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_strawberry",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -758,7 +758,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "kiwi",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_kiwi",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -766,7 +766,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "blueberries",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_blueberries",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -774,7 +774,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cake",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_cake",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -782,7 +782,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "celery",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_celery",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -790,7 +790,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cereal",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_cereal",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -798,7 +798,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cherries",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_cherries",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -806,7 +806,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lime",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_lime",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -814,7 +814,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "mango",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_mango",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -822,7 +822,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pepper",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_pepper",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -830,7 +830,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pineapple",
                     Subcategory = Subcategories.foodFruit,
                     DefaultImage = "prefix_pineapple",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -838,7 +838,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pizza",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_pizza",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -846,7 +846,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sandwich",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_sandwich",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -854,7 +854,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sweets",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_sweets",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -862,7 +862,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tomato",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_tomato",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -870,7 +870,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "butter",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_butter",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -878,7 +878,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "carrot",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_carrot",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -886,7 +886,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ice cream",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_ice_cream",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -894,7 +894,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "juice",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_juice",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -902,7 +902,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "onion",
                     Subcategory = Subcategories.foodVegetable,
                     DefaultImage = "prefix_onion",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -910,7 +910,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "yoghurt",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_yoghurt",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -918,7 +918,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "jam",
                     Subcategory = Subcategories.foodDrink,
                     DefaultImage = "prefix_jam",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -926,7 +926,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "doughnut",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_doughnut",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -934,7 +934,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lolly",
                     Subcategory = Subcategories.foodSnack,
                     DefaultImage = "prefix_lolly",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -942,7 +942,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "hat",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_hat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -950,7 +950,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "trainers",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_trainers",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -958,7 +958,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bag",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_bag",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -966,7 +966,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "boots",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_boots",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -974,7 +974,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "glasses",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_glasses",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -982,7 +982,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "gloves",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_gloves",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -990,7 +990,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "coat",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_coat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -998,7 +998,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shirt",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_shirt",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1006,7 +1006,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shoes",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_shoes",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1014,7 +1014,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "socks",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_socks",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -1022,7 +1022,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "t-shirt",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_t_shirt",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1030,7 +1030,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "wellies",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_wellies",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1038,7 +1038,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "slippers",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_slippers",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1046,7 +1046,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sunglasses",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_sunglasses",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1054,7 +1054,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "dress",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_dress",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1062,7 +1062,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tie",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_tie",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1070,7 +1070,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "flip flops",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_flip_flops",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1078,7 +1078,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "jumper",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_jumper",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1086,7 +1086,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pyjamas",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_pyjamas",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1094,7 +1094,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "scarf",
                     Subcategory = Subcategories.clothesHead,
                     DefaultImage = "prefix_scarf",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1102,7 +1102,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shorts",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_shorts",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1110,7 +1110,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "skirt",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_skirt",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1118,7 +1118,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "trousers",
                     Subcategory = Subcategories.clothesFeet,
                     DefaultImage = "prefix_trousers",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1126,7 +1126,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "car",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_car",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1134,7 +1134,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tractor",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_tractor",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1142,7 +1142,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "aeroplane",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_aeroplane",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1150,7 +1150,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bus",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_bus",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1158,7 +1158,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ship",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_ship",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1166,7 +1166,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "motorbike",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_motorbike",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1174,7 +1174,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "boat",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_boat",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1182,7 +1182,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "digger",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_digger",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1190,7 +1190,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "fire engine",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_fire_engine",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2),
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green),
                     DefaultSound = "fire_engine"
                 },
                 new Word()
@@ -1199,7 +1199,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "hot air balloon",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_hot_air_balloon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1207,7 +1207,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "scooter",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_scooter",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1215,7 +1215,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bike",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_bike",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1223,7 +1223,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ambulance",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_ambulance",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1231,7 +1231,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bulldozer",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_bulldozer",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1240,7 +1240,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_dumper_truck",
                     DefaultSound = "dumper_truck",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1248,7 +1248,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lorry",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_lorry",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -1257,7 +1257,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_pickup_truck",
                     DefaultSound = "pickup_truck",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1265,7 +1265,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "train",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_train",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1273,7 +1273,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "truck",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_truck",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1281,7 +1281,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "van",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_van",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1290,7 +1290,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_bin_lorry",
                     DefaultSound = "bin_lorry",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1298,7 +1298,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "helicopter",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_helicopter",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1306,7 +1306,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "police car",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_police_car",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6),
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink),
                     DefaultSound = "police_car"
                 },
                 new Word()
@@ -1315,7 +1315,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "taxi",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_taxi",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1323,7 +1323,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "crane",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_crane",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1332,7 +1332,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_forklift",
                     DefaultSound = "forklift",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1341,7 +1341,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_jet_ski",
                     DefaultSound = "jet_ski",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1350,7 +1350,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_camper_van",
                     DefaultSound = "camper_van",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1358,7 +1358,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pram",
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_pram",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1366,7 +1366,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tanker",
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_tanker",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1375,7 +1375,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_quad_bike",
                     DefaultSound = "quad_bike",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1384,7 +1384,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesTransport,
                     DefaultImage = "prefix_monster_truck",
                     DefaultSound = "monster_truck",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1393,7 +1393,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.vehiclesGround,
                     DefaultImage = "prefix_concrete_mixer",
                     DefaultSound = "concrete_mixer",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1401,7 +1401,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "keys",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_keys",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1409,7 +1409,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "clock",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_clock",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1417,7 +1417,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chair",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_chair",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1425,7 +1425,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "phone",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_phone",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1433,7 +1433,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sofa",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_sofa",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1441,7 +1441,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "torch",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_torch",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1449,7 +1449,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "dummy",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_dummy",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1457,7 +1457,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bin",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_bin",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1465,7 +1465,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "book",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_book",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1473,7 +1473,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "computer",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_computer",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1481,7 +1481,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "umbrella",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_umbrella",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -1489,7 +1489,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "toothbrush",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_toothbrush",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1497,7 +1497,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "camera",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_camera",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1505,7 +1505,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "door",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_door",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1513,7 +1513,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "house",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_house",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1521,7 +1521,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "kettle",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_kettle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1529,7 +1529,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "light bulb",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_light_bulb",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1537,7 +1537,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "newspaper",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_newspaper",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1545,7 +1545,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "picture",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_picture",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1553,7 +1553,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "window",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_window",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1561,7 +1561,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "comb",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_comb",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1569,7 +1569,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "candle",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_candle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1577,7 +1577,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cushion",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_cushion",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1585,7 +1585,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "lamp",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_lamp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1593,7 +1593,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sponge",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_sponge",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1601,7 +1601,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "table",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_table",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1609,7 +1609,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tap",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_tap",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1617,7 +1617,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "television",
                     Subcategory = Subcategories.householdLivingRoom,
                     DefaultImage = "prefix_television",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1625,7 +1625,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "toilet",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_toilet",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1633,7 +1633,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "toilet roll",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_toilet_roll",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1641,7 +1641,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bath",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_bath",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1649,7 +1649,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "beaker",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_beaker",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1657,7 +1657,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bed",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_bed",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1665,7 +1665,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bib",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_bib",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1673,7 +1673,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bottle",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_bottle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1681,7 +1681,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bowl",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_bowl",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1689,7 +1689,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "cot",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_cot",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1697,7 +1697,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "fork",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_fork",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1705,7 +1705,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "hairbrush",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_hairbrush",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1713,7 +1713,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "highchair",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_highchair",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1721,7 +1721,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "nappy",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_nappy",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1729,7 +1729,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pillow",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_pillow",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1737,7 +1737,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "plate",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_plate",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1745,7 +1745,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "potty",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_potty",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1753,7 +1753,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sink",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_sink",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1761,7 +1761,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "soap",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_soap",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1769,7 +1769,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "spoon",
                     Subcategory = Subcategories.householdKitchen,
                     DefaultImage = "prefix_spoon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1777,7 +1777,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "towel",
                     Subcategory = Subcategories.householdBathroom,
                     DefaultImage = "prefix_towel",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1785,7 +1785,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "wardrobe",
                     Subcategory = Subcategories.householdBedroom,
                     DefaultImage = "prefix_wardrobe",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1793,7 +1793,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "doll",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_doll",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1801,7 +1801,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pencils",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_pencils",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -1809,7 +1809,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "skateboard",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_skateboard",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1817,7 +1817,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "robot",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_robot",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1825,7 +1825,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "puzzle",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_puzzle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1833,7 +1833,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "balloons",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_balloons",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1841,7 +1841,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "blocks",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_blocks",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1849,7 +1849,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "ball",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_ball",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1857,7 +1857,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "chalk",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_chalk",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -1865,7 +1865,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "guitar",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_guitar",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1873,7 +1873,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "paint",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_paint",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1881,7 +1881,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "teddy",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_teddy",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1890,7 +1890,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_toy_car",
                     DefaultSound = "toy_car",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -1899,7 +1899,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_toy_train",
                     DefaultSound = "toy_train",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1908,7 +1908,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_toy_scooter",
                     DefaultSound = "toy_scooter",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -1917,7 +1917,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_rocking_horse",
                     DefaultSound = "rocking_horse",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -1925,7 +1925,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "crayons",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_crayons",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1933,7 +1933,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "drum",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_drum",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1941,7 +1941,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "pens",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_pens",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1949,7 +1949,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "keyboard",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_keyboard",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1957,7 +1957,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rattle",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_rattle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -1965,7 +1965,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rings",
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_rings",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -1973,7 +1973,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "slide",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_slide",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1981,7 +1981,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "swing",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_swing",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -1989,7 +1989,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "xylophone",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_xylophone",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -1997,7 +1997,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "yo-yo",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_yo_yo",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2005,7 +2005,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "accordion",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_accordion",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2013,7 +2013,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "trumpet",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_trumpet",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2021,7 +2021,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "football",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_football",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2029,7 +2029,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "roller skates",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_roller_skates",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2037,7 +2037,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "seesaw",
                     Subcategory = Subcategories.toysOutdoor,
                     DefaultImage = "prefix_seesaw",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2046,7 +2046,7 @@ namespace FirstBritishWords.Lite.Android
                     Subcategory = Subcategories.toysToy,
                     DefaultImage = "prefix_radio_controlled_car",
                     DefaultSound = "radio_controlled_car",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -2054,91 +2054,91 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tambourine",
                     Subcategory = Subcategories.toysCreative,
                     DefaultImage = "prefix_tambourine",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "feet",
                     DefaultImage = "prefix_feet",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "ear",
                     DefaultImage = "prefix_ear",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "hand",
                     DefaultImage = "prefix_hand",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "hair",
                     DefaultImage = "prefix_hair",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "moustache",
                     DefaultImage = "prefix_moustache",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "nose",
                     DefaultImage = "prefix_nose",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "arm",
                     DefaultImage = "prefix_arm",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "beard",
                     DefaultImage = "prefix_beard",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "legs",
                     DefaultImage = "prefix_legs",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "mouth",
                     DefaultImage = "prefix_mouth",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "teeth",
                     DefaultImage = "prefix_teeth",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
                     Category = Categories.bodyParts,
                     DefaultLabel = "tongue",
                     DefaultImage = "prefix_tongue",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2146,7 +2146,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "watering can",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_watering_can",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1),
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow),
                     DefaultSound = "watering_can"
                 },
                 new Word()
@@ -2155,7 +2155,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "tree",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_tree",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2163,7 +2163,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sun",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_sun",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2171,7 +2171,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "moon",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_moon",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2179,7 +2179,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "flower",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_flower",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2187,7 +2187,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "leaf",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_leaf",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -2195,7 +2195,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shell",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_shell",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2203,7 +2203,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "phone box",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_phonebox",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2211,7 +2211,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "bench",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_bench",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2219,7 +2219,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "beach",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_beach",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2227,7 +2227,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "city",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_city",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2235,7 +2235,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "countryside",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_countryside",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -2243,7 +2243,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "forest",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_forest",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2251,7 +2251,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "grass",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_grass",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2259,7 +2259,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "mountains",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_mountains",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2267,7 +2267,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "park",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_park",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2275,7 +2275,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "postbox",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_post_box",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2283,7 +2283,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "rainbow",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_rainbow",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2291,7 +2291,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "river",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_river",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2299,7 +2299,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "road",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_road",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2307,7 +2307,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "sea",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_sea",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2315,7 +2315,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "snow",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_snow",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2323,7 +2323,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "stars",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_stars",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2331,7 +2331,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "wall",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_wall",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2339,7 +2339,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "shop",
                     Subcategory = Subcategories.placesOutdoorsWeather,
                     DefaultImage = "prefix_shop",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2347,7 +2347,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultLabel = "spade",
                     Subcategory = Subcategories.placesOutdoorsGarden,
                     DefaultImage = "prefix_spade",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2357,7 +2357,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_black_crow",
                     DefaultImage = "colour_black.webp",
                     AlternateSound = "black_crow",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour10)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Black)
                 },
                 new Word()
                 {
@@ -2375,7 +2375,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_grey_stones",
                     DefaultImage = "colour_grey.webp",
                     AlternateSound = "grey_stones",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour9)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Grey)
                 },
                 new Word()
                 {
@@ -2384,7 +2384,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "brown fence",
                     AlternateImage = "prefix_brown_fence",
                     DefaultImage = "colour_brown.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -2393,7 +2393,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "red bow",
                     AlternateImage = "prefix_red_bow",
                     DefaultImage = "colour_red.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -2402,7 +2402,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "orange pumpkin",
                     AlternateImage = "prefix_orange_pumpkin",
                     DefaultImage = "colour_orange.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2412,7 +2412,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_yellow_chick",
                     DefaultImage = "colour_yellow.webp",
                     AlternateSound = "yellow_chick",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2421,7 +2421,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "green gecko",
                     AlternateImage = "prefix_green_gecko",
                     DefaultImage = "colour_green.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2430,7 +2430,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "blue jeans",
                     AlternateImage = "prefix_blue_jeans",
                     DefaultImage = "colour_blue.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2439,7 +2439,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "purple pansy",
                     AlternateImage = "prefix_purple_flower",
                     DefaultImage = "colour_purple.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2448,7 +2448,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "pink flamingo",
                     AlternateImage = "prefix_pink_flamingo",
                     DefaultImage = "colour_pink.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2458,7 +2458,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_one_ball",
                     DefaultImage = "number_one.webp",
                     AlternateSound = "one_ball",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2468,7 +2468,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_two_cats",
                     DefaultImage = "number_two.webp",
                     AlternateSound = "two_cats",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2477,7 +2477,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "three shoes",
                     AlternateImage = "prefix_three_shoes",
                     DefaultImage = "number_three.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 },
                 new Word()
                 {
@@ -2487,7 +2487,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_four_dogs",
                     DefaultImage = "number_four.webp",
                     AlternateSound = "four_dogs",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2497,7 +2497,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_five_doors",
                     DefaultImage = "number_five.webp",
                     AlternateSound = "five_doors",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2507,7 +2507,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_six_birds",
                     DefaultImage = "number_six.webp",
                     AlternateSound = "six_birds",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2516,7 +2516,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "seven cars",
                     AlternateImage = "prefix_seven_cars",
                     DefaultImage = "number_seven.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2525,7 +2525,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "eight eggs",
                     AlternateImage = "prefix_eight_eggs",
                     DefaultImage = "number_eight.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2534,7 +2534,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "nine trees",
                     AlternateImage = "prefix_nine_trees",
                     DefaultImage = "number_nine.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -2551,7 +2551,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "envelope",
                     AlternateImage = "prefix_rectangle_envelope",
                     DefaultImage = "shape_rectangle.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2560,7 +2560,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "world",
                     AlternateImage = "prefix_circle_earth",
                     DefaultImage = "shape_circle.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2570,7 +2570,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_square_box",
                     DefaultImage = "shape_square.webp",
                     AlternateSound = "gift_box",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2579,7 +2579,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "mountain",
                     AlternateImage = "prefix_triangle_mountain",
                     DefaultImage = "shape_triangle.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2588,7 +2588,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "starfish",
                     AlternateImage = "prefix_star_starfish",
                     DefaultImage = "shape_star.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2597,7 +2597,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "mirror",
                     AlternateImage = "prefix_oval_mirror",
                     DefaultImage = "shape_oval.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2606,7 +2606,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "pastry",
                     AlternateImage = "prefix_crescent_croissant",
                     DefaultImage = "shape_crescent.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2615,7 +2615,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "kite",
                     AlternateImage = "prefix_diamond_kite",
                     DefaultImage = "shape_diamond.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2625,7 +2625,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateImage = "prefix_heart_heart_balloons",
                     DefaultImage = "shape_heart.webp",
                     AlternateSound = "heart_balloons",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2634,7 +2634,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "sign",
                     AlternateImage = "prefix_arrow_sign",
                     DefaultImage = "shape_arrow.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2643,7 +2643,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "noughts and crosses",
                     AlternateImage = "prefix_cross_crosses",
                     DefaultImage = "shape_cross.webp",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2653,7 +2653,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_a.webp",
                     AlternateLabel = "abacus",
                     AlternateImage = "prefix_a_abacus",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2663,7 +2663,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_b.webp",
                     AlternateLabel = "boy",
                     AlternateImage = "prefix_b_boy",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2673,7 +2673,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_c.webp",
                     AlternateLabel = "caterpillar",
                     AlternateImage = "prefix_c_caterpillar",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -2684,7 +2684,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "diamond",
                     AlternateImage = "prefix_d_diamond",
                     AlternateSound = "d_diamond",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2694,7 +2694,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_e.webp",
                     AlternateLabel = "eagle",
                     AlternateImage = "prefix_e_eagle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2704,7 +2704,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_f.webp",
                     AlternateLabel = "fruit",
                     AlternateImage = "prefix_f_fruit_bowl",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2714,7 +2714,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_g.webp",
                     AlternateLabel = "girl",
                     AlternateImage = "prefix_g_girl",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2724,7 +2724,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_h.webp",
                     AlternateLabel = "headphones",
                     AlternateImage = "prefix_h_headphones",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2734,7 +2734,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_i.webp",
                     AlternateLabel = "iron",
                     AlternateImage = "prefix_i_iron",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2744,7 +2744,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_j.webp",
                     AlternateLabel = "jungle",
                     AlternateImage = "prefix_j_jungle",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2754,7 +2754,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_k.webp",
                     AlternateLabel = "king",
                     AlternateImage = "prefix_k_king",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2764,7 +2764,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_l.webp",
                     AlternateLabel = "lips",
                     AlternateImage = "prefix_l_lips",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2774,7 +2774,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_m.webp",
                     AlternateLabel = "mushroom",
                     AlternateImage = "prefix_m_mushroom",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2784,7 +2784,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_n.webp",
                     AlternateLabel = "nest",
                     AlternateImage = "prefix_n_nest",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2794,7 +2794,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_o.webp",
                     AlternateLabel = "octopus",
                     AlternateImage = "prefix_o_octopus",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2804,7 +2804,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_p.webp",
                     AlternateLabel = "peanut butter",
                     AlternateImage = "prefix_p_peanut_butter",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2814,7 +2814,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_q.webp",
                     AlternateLabel = "queen",
                     AlternateImage = "prefix_q_queen",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour7)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Red)
                 },
                 new Word()
                 {
@@ -2824,7 +2824,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_r.webp",
                     AlternateLabel = "robin",
                     AlternateImage = "prefix_r_robin",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour4)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Purple)
                 },
                 new Word()
                 {
@@ -2834,7 +2834,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_s.webp",
                     AlternateLabel = "scissors",
                     AlternateImage = "prefix_s_scissors",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2844,7 +2844,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_t.webp",
                     AlternateLabel = "teapot",
                     AlternateImage = "prefix_t_teapot",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour2)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Green)
                 },
                 new Word()
                 {
@@ -2854,7 +2854,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_u.webp",
                     AlternateLabel = "urchin",
                     AlternateImage = "prefix_u_urchin",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour6)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Pink)
                 },
                 new Word()
                 {
@@ -2865,7 +2865,7 @@ namespace FirstBritishWords.Lite.Android
                     AlternateLabel = "vacuum cleaner",
                     AlternateImage = "prefix_v_vacuum_cleaner",
                     AlternateSound = "vacuum_cleaner",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2875,7 +2875,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_w.webp",
                     AlternateLabel = "watch",
                     AlternateImage = "prefix_w_watch",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour1)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Yellow)
                 },
                 new Word()
                 {
@@ -2885,7 +2885,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_x.webp",
                     AlternateLabel = "x-ray",
                     AlternateImage = "prefix_x_x_ray",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour8)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Orange)
                 },
                 new Word()
                 {
@@ -2895,7 +2895,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_y.webp",
                     AlternateLabel = "yacht",
                     AlternateImage = "prefix_y_yacht",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour3)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Blue)
                 },
                 new Word()
                 {
@@ -2905,7 +2905,7 @@ namespace FirstBritishWords.Lite.Android
                     DefaultImage = "letter_z.webp",
                     AlternateLabel = "zip",
                     AlternateImage = "prefix_z_zip",
-                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Colour5)
+                    CardBackgroundColour = ColourPalette.GetBackgroundColour(BackgroundColours.Brown)
                 }
             };
             return en_GB;

@@ -35,18 +35,6 @@ namespace FirstBritishWords
 		Orange,
 		Grey,
 		Black,
-		Colour1 = Yellow,
-		Colour2 = Green,
-		Colour3 = Blue,
-		Colour4 = Purple,
-		Colour5 = Brown,
-		Colour6 = Pink,
-		Colour7 = Red,
-		Colour8 = Orange,
-		Colour9 = Grey,
-		Colour10 = Black,
-		Cyan = Pink,
-		DarkGrey = Grey,
 	}
 
 	public enum Subcategories
