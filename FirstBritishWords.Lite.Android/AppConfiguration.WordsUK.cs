@@ -2720,7 +2720,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "h",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_h.webp",
                     AlternateLabel = "headphones",
                     AlternateImage = "prefix_h_headphones",
@@ -2730,7 +2730,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "i",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_i.webp",
                     AlternateLabel = "iron",
                     AlternateImage = "prefix_i_iron",
@@ -2740,7 +2740,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "j",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_j.webp",
                     AlternateLabel = "jungle",
                     AlternateImage = "prefix_j_jungle",
@@ -2750,7 +2750,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "k",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_k.webp",
                     AlternateLabel = "king",
                     AlternateImage = "prefix_k_king",
@@ -2760,7 +2760,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "l",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_l.webp",
                     AlternateLabel = "lips",
                     AlternateImage = "prefix_l_lips",
@@ -2770,7 +2770,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "m",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_m.webp",
                     AlternateLabel = "mushroom",
                     AlternateImage = "prefix_m_mushroom",
@@ -2780,7 +2780,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "n",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_n.webp",
                     AlternateLabel = "nest",
                     AlternateImage = "prefix_n_nest",
@@ -2790,7 +2790,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "o",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_o.webp",
                     AlternateLabel = "octopus",
                     AlternateImage = "prefix_o_octopus",
@@ -2800,7 +2800,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "p",
-                    Subcategory = Subcategories.lettersEnd,
+                    Subcategory = Subcategories.lettersMiddle,
                     DefaultImage = "letter_p.webp",
                     AlternateLabel = "peanut butter",
                     AlternateImage = "prefix_p_peanut_butter",
@@ -2810,7 +2810,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "q",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_q.webp",
                     AlternateLabel = "queen",
                     AlternateImage = "prefix_q_queen",
@@ -2820,7 +2820,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "r",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_r.webp",
                     AlternateLabel = "robin",
                     AlternateImage = "prefix_r_robin",
@@ -2830,7 +2830,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "s",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_s.webp",
                     AlternateLabel = "scissors",
                     AlternateImage = "prefix_s_scissors",
@@ -2840,7 +2840,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "t",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_t.webp",
                     AlternateLabel = "teapot",
                     AlternateImage = "prefix_t_teapot",
@@ -2850,7 +2850,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "u",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_u.webp",
                     AlternateLabel = "urchin",
                     AlternateImage = "prefix_u_urchin",
@@ -2860,7 +2860,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "v",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_v.webp",
                     AlternateLabel = "vacuum cleaner",
                     AlternateImage = "prefix_v_vacuum_cleaner",
@@ -2871,7 +2871,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "w",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_w.webp",
                     AlternateLabel = "watch",
                     AlternateImage = "prefix_w_watch",
@@ -2881,7 +2881,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "x",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_x.webp",
                     AlternateLabel = "x-ray",
                     AlternateImage = "prefix_x_x_ray",
@@ -2891,7 +2891,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "y",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_y.webp",
                     AlternateLabel = "yacht",
                     AlternateImage = "prefix_y_yacht",
@@ -2901,7 +2901,7 @@ namespace FirstBritishWords.Lite.Android
                 {
                     Category = Categories.letters,
                     DefaultLabel = "z",
-                    Subcategory = Subcategories.lettersMiddle,
+                    Subcategory = Subcategories.lettersEnd,
                     DefaultImage = "letter_z.webp",
                     AlternateLabel = "zip",
                     AlternateImage = "prefix_z_zip",

@@ -38,9 +38,9 @@ namespace Resources_Core
 
 		protected static class Subcategories
 		{
-			public const FirstBritishWords.Subcategories lettersStart = FirstBritishWords.Subcategories.Category0_0, Name = lettersStart;
-			public const FirstBritishWords.Subcategories lettersEnd = FirstBritishWords.Subcategories.Category0_1, MiddleLetters = lettersEnd;
-			public const FirstBritishWords.Subcategories lettersMiddle = FirstBritishWords.Subcategories.Category0_2, LastLetters = lettersMiddle;
+			public const FirstBritishWords.Subcategories lettersStart = FirstBritishWords.Subcategories.Category0_0, FirstLetters = lettersStart;
+			public const FirstBritishWords.Subcategories lettersMiddle = FirstBritishWords.Subcategories.Category0_1, MiddleLetters = lettersMiddle;
+			public const FirstBritishWords.Subcategories lettersEnd = FirstBritishWords.Subcategories.Category0_2, LastLetters = lettersEnd;
 			public const FirstBritishWords.Subcategories animalsSafari = FirstBritishWords.Subcategories.Category1_0, WildAnimals = animalsSafari;
 			public const FirstBritishWords.Subcategories animalsMammal = FirstBritishWords.Subcategories.Category1_1, FarmAnimals = animalsMammal;
 			public const FirstBritishWords.Subcategories animalsHousePet = FirstBritishWords.Subcategories.Category1_2, PetAnimals = animalsHousePet;
