@@ -8,9 +8,6 @@ namespace Android.App
 	{
 		public string Label { get; set; }
 		public Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public bool MainLauncher { get; set; }
-		public string Theme { get; set; }
-		public string Icon { get; set; }
 	}
 }
 

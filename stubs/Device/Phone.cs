@@ -27,9 +27,9 @@ namespace Device
 			Activity.PerformCreate(null);
 		}
 
-		NavigationPage Navigation => (NavigationPage)Application.Current.MainPage;
+		NavigationPage MainPage => (NavigationPage)Application.Current.MainPage;
 
-		public Page CurrentPage => Navigation.CurrentPage;
+		public Page CurrentPage => MainPage.CurrentPage;
 
 		string Echo(string line)
 		{
@@ -52,7 +52,7 @@ namespace Device
 			{
 				DeviceHost.Report("[device] " + e.Message);
 			}
-			Navigation.ForceLayout();
+			MainPage.ForceLayout();
 			return true;
 		}
 
@@ -76,7 +76,7 @@ namespace Device
 					stepper.Value += command == "up" ? stepper.Increment : -stepper.Increment;
 					break;
 				case "back":
-					var depth = Navigation.Navigation.NavigationStack.Count;
+					var depth = MainPage.Navigation.NavigationStack.Count;
 					Activity.OnBackPressed();
 					if (depth == 1)
 						return false;

@@ -30,7 +30,7 @@ namespace PanCardView
 		public static readonly BindableProperty BackViewsDepthProperty = BindableProperty.Create(nameof(BackViewsDepth), typeof(int), typeof(CardsView), 1);
 		public static readonly BindableProperty DesiredMaxChildrenCountProperty = BindableProperty.Create(nameof(DesiredMaxChildrenCount), typeof(int), typeof(CardsView), 0);
 
-		int slideShow;
+		int slideShowRun;
 
 		public IEnumerable ItemsSource
 		{
@@ -142,19 +142,19 @@ namespace PanCardView
 
 		void StartSlideShow()
 		{
-			var run = ++slideShow;
+			var run = ++slideShowRun;
 			if (SlideShowDuration > 0)
 				Device.StartTimer(TimeSpan.FromMilliseconds(SlideShowDuration), () => NextCard(run));
 		}
 
 		bool NextCard(int run)
 		{
-			if (run != slideShow || !IsShown())
+			if (run != slideShowRun || !IsShown())
 				return false;
 			var last = Items.Count - 1;
 			if (SelectedIndex < last)
 				SelectedIndex++;
-			return run == slideShow && SelectedIndex < last;
+			return run == slideShowRun && SelectedIndex < last;
 		}
 
 		/// <summary>Still on the screen: its page has not been popped.</summary>

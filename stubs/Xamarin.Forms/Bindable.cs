@@ -35,7 +35,6 @@ namespace Xamarin.Forms
 		{
 			PropertyName = propertyName;
 			ReturnType = returnType;
-			DeclaringType = declaringType;
 			DefaultValue = defaultValue ?? (returnType.IsValueType ? Activator.CreateInstance(returnType) : null);
 			DefaultBindingMode = defaultBindingMode == BindingMode.Default ? BindingMode.OneWay : defaultBindingMode;
 			Changed = propertyChanged;
@@ -44,7 +43,6 @@ namespace Xamarin.Forms
 
 		public string PropertyName { get; }
 		public Type ReturnType { get; }
-		public Type DeclaringType { get; }
 		public object DefaultValue { get; }
 		public BindingMode DefaultBindingMode { get; }
 		internal BindingPropertyChangedDelegate Changed { get; }

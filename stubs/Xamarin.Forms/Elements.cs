@@ -155,7 +155,6 @@ namespace Xamarin.Forms
 	{
 		public static readonly BindableProperty HorizontalOptionsProperty = BindableProperty.Create(nameof(HorizontalOptions), typeof(LayoutOptions), typeof(View), LayoutOptions.Fill);
 		public static readonly BindableProperty VerticalOptionsProperty = BindableProperty.Create(nameof(VerticalOptions), typeof(LayoutOptions), typeof(View), LayoutOptions.Fill);
-		public static readonly BindableProperty MarginProperty = BindableProperty.Create(nameof(Margin), typeof(Thickness), typeof(View));
 
 		public LayoutOptions HorizontalOptions
 		{
@@ -167,12 +166,6 @@ namespace Xamarin.Forms
 		{
 			get => (LayoutOptions)GetValue(VerticalOptionsProperty);
 			set => SetValue(VerticalOptionsProperty, value);
-		}
-
-		public Thickness Margin
-		{
-			get => (Thickness)GetValue(MarginProperty);
-			set => SetValue(MarginProperty, value);
 		}
 
 		public IList<IGestureRecognizer> GestureRecognizers { get; } = new List<IGestureRecognizer>();

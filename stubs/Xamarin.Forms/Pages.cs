@@ -139,10 +139,6 @@ namespace Xamarin.Forms
 		/// <summary>Only the page on top is shown.</summary>
 		public override IEnumerable<Element> LogicalChildren => new Element[] { CurrentPage };
 
-		public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
-
-		public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
-
 		public Task PushAsync(Page page)
 		{
 			var below = CurrentPage;

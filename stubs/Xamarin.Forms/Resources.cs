@@ -25,12 +25,6 @@ namespace Xamarin.Forms
 
 		public ICollection<ResourceDictionary> MergedDictionaries { get; } = new List<ResourceDictionary>();
 
-		public object this[string key]
-		{
-			get => TryGetValue(key, out var value) ? value : throw new KeyNotFoundException($"No resource {key}.");
-			set => items[key] = value;
-		}
-
 		public void Add(string key, object value)
 		{
 			items.Add(key, value);

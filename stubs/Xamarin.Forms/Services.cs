@@ -133,7 +133,6 @@ namespace Xamarin.Forms.Platform.Android
 	public class FormsAppCompatActivity : global::Android.App.Activity
 	{
 		public static int TabLayoutResource { get; set; }
-		public static int ToolbarResource { get; set; }
 
 		/// <summary>Shows the app's MainPage on the device (laid out with the screen, then Appearing) and starts the app; lays out again what Appearing changed.</summary>
 		protected void LoadApplication(Application application)
