@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FirstBritishWords.Tests
 {
-	/// <summary>Jobs 2 to 10: the cards, opened from the menu and the submenu, run the way the device runs them.</summary>
+	/// <summary>The cards, opened from the menu and the submenu, run the way the device runs them.</summary>
 	public class CardsTests
 	{
 		const string Numbers = "one two three four five six seven eight nine ten";

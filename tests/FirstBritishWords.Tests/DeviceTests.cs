@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FirstBritishWords.Tests
 {
-	/// <summary>Jobs 21 (turn the phone) and 22 (low memory): the device's rotate and trim.</summary>
+	/// <summary>Turning the phone and low memory: the device's rotate and trim.</summary>
 	public class DeviceTests
 	{
 		/// <summary>Each view's place in its grid: "row,column", and " rowspanxcolumnspan" when it spans.</summary>

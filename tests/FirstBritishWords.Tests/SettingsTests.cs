@@ -31,7 +31,6 @@ namespace FirstBritishWords.Tests
 
 		static bool Shows(IEnumerable<string> lines, string name, string what) => lines.Any(l => l.Contains($" {name} ") && l.Contains(what));
 
-		// job 16
 		[Fact]
 		public void SettingsButtons_OnYes_ShareRateShowPrivacyAndRestoreDefaults()
 		{
@@ -56,7 +55,6 @@ namespace FirstBritishWords.Tests
 			Assert.True(Shows(session.Run("show"), "BackgroundColoursButton", " on "));
 		}
 
-		// job 17
 		[Fact]
 		public void LayoutSettings_StepTheHeights_AndToolbarsOffEndInAHomeCard()
 		{
@@ -79,7 +77,6 @@ namespace FirstBritishWords.Tests
 			Assert.IsType<MenuPage>(session.Phone.CurrentPage);
 		}
 
-		// job 18
 		[Fact]
 		public void AnimationSettings_DelayStep_AnimationsOff_AndAutoplayStartsTheSlideshow()
 		{
@@ -100,7 +97,7 @@ namespace FirstBritishWords.Tests
 			Assert.DoesNotContain(moved, p => p == "Rotation" || p == "Scale" || p == "Opacity");
 		}
 
-		// job 19: switches 0, 1, 2 are sound effects, voice, silly sounds; body parts have no clip of their own, so a tap plays a silly sound
+		// switches 0, 1, 2 are sound effects, voice, silly sounds; body parts have no clip of their own, so a tap plays a silly sound
 		[Theory]
 		[InlineData(0, false, true)]
 		[InlineData(1, true, false)]
@@ -117,7 +114,6 @@ namespace FirstBritishWords.Tests
 			Assert.Equal(says ? new[] { "arm", "arm" } : new string[0], Session.Said(lines));
 		}
 
-		// job 20
 		[Fact]
 		public void ColourSettings_SwitchAndPicker_ColourTheCards()
 		{
@@ -135,7 +131,7 @@ namespace FirstBritishWords.Tests
 			Assert.Equal(Color.White, label.TextColor);
 		}
 
-		// job 23: the real device program, twice, with the same settings folder
+		// the real device program, twice, with the same settings folder
 		[Fact]
 		public void Settings_AreKeptAfterAQuitAndARestart()
 		{

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FirstBritishWords.Tests
 {
-	/// <summary>Jobs 11 to 15: the menu's toolbar.</summary>
+	/// <summary>The menu's toolbar.</summary>
 	public class ToolbarTests
 	{
 		static string Toast(List<string> lines) => lines.Single(l => l.StartsWith("[toast] ")).Substring(8);

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FirstBritishWords.Tests
 {
-	/// <summary>The rules the toolbar's jobs rest on: both word lists' names (GAPS.md's tables), and the sum check.</summary>
+	/// <summary>The rules the toolbar's buttons rest on: the names both word lists give the categories, subcategories and colours, and the sum check.</summary>
 	public class WordListTests
 	{
 		static List<Word> Words(bool enGB) => new FirstBritishWords.Lite.Android.AppConfiguration().GetWords(enGB).ToList();
