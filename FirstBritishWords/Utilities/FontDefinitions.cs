@@ -2,7 +2,7 @@ namespace FirstBritishWords.Utilities
 {
     public static class FontDefinitions
     {
-        public static string PTSanFamily = "PTSansRegular";
+        public static string PTSansFamily = "PTSansRegular";
         public static string AnekKannadaBoldFamily = "AnekKannadaBold";
 
         public static string AnekKannadaBold = "AnekKannada-Bold.ttf";
