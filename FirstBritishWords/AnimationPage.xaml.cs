@@ -19,7 +19,7 @@ namespace FirstBritishWords
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			if (ViewModel.ToolbarHeight > ViewModel.MaximumSlideshowDelay && ViewModel.ToolbarHeight < ViewModel.MinimumSlideshowDelay)
+			if (ViewModel.SlideshowDelay > ViewModel.MaximumSlideshowDelay || ViewModel.SlideshowDelay < ViewModel.MinimumSlideshowDelay)
 			{
 
 				SlideshowDelaySlider.Value = SlideshowDelaySlider.Minimum;
